@@ -1,0 +1,9 @@
+using System.ServiceProcess;
+using System.Windows;
+
+namespace Update
+    {
+    public partial class App : Application
+        {
+        }
+    }
